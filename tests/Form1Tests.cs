@@ -171,7 +171,11 @@ public class Form1Tests : IDisposable
         Assert.Empty(Huizhi());
         Assert.Contains("您好！请正确填写！", messages);
 
+        // A wrong bar width fails the base image: no chart is drawn from the old one.
         Set("richTextBox3", "500\n1500\n1000");
+        Set("txt_ZhuWidth", "abc");
+        Assert.Empty(Huizhi());
+        Set("txt_ZhuWidth", "25");
         Huizhi();
         Assert.Equal(before, Bmp(Form1.bmZhu));
     }

@@ -158,7 +158,7 @@ namespace 制作柱形图制作拆线图制作扇形图
             {
                 // Rebuilds the base image and all input lists first. The chart methods read
                 // strarrX, strarrZhi, Y2 and imgf from it.
-                HuizhiBmGongyou();
+                if (!HuizhiBmGongyou()) return;
                 if (cb_Zhe.Checked)
                 {
                     huizhibmZhe();
@@ -177,7 +177,7 @@ namespace 制作柱形图制作拆线图制作扇形图
 
         #region 画基本图  blat
         //基本图 gGongyou
-        public void HuizhiBmGongyou()
+        public bool HuizhiBmGongyou()
         {
             try
             {
@@ -268,6 +268,7 @@ namespace 制作柱形图制作拆线图制作扇形图
                 // Only the Graphics is disposed. bmGongyou stays alive as the base image that both
                 // charts copy.
                 gGongyou.Dispose();
+                return true;
             }
             catch
             {
@@ -275,6 +276,7 @@ namespace 制作柱形图制作拆线图制作扇形图
                 // offset.
                 X = 70;
                 MessageBox.Show("您好！请正确填写！");
+                return false;
             }
         }
         #endregion

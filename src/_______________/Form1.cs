@@ -307,7 +307,7 @@ namespace 制作柱形图制作拆线图制作扇形图
                 gZhe.Dispose();
                 // The name is taken from the current time to the second, relative to the working
                 // directory. The "zhexian" and "zhuxing" parts keep the two charts from colliding.
-                string fileName = DateTime.Now.ToString("yyMMddhhmmss") + "zhexian" + ddl_ImgFormat.Text;
+                string fileName = DateTime.Now.ToString("yyMMddHHmmss") + "zhexian" + ddl_ImgFormat.Text;
                 bmZhe.Save(fileName, imgf);
                 // Opens the saved file with the program Windows associates with its extension.
                 System.Diagnostics.Process.Start(fileName);
@@ -338,7 +338,7 @@ namespace 制作柱形图制作拆线图制作扇形图
                 X = 70;
                 gZhu.Dispose();
                 //保存图片
-                string fileName = DateTime.Now.ToString("yyMMddhhmmss") + "zhuxing" + ddl_ImgFormat.Text;
+                string fileName = DateTime.Now.ToString("yyMMddHHmmss") + "zhuxing" + ddl_ImgFormat.Text;
                 bmZhu.Save(fileName, imgf);
                 System.Diagnostics.Process.Start(fileName);
             }

@@ -113,7 +113,7 @@ namespace 制作柱形图制作拆线图制作扇形图
                     c = cd.Color;
                     // Stores the colour as HTML text, which huizhiZhu reads back with
                     // ColorTranslator.FromHtml. Named colours such as "Blue" are accepted too.
-                    tb.Text = ColorTranslator.ToHtml(c).ToString();
+                    tb.Text = ColorTranslator.ToHtml(c);
                 }
             }
             catch
@@ -175,26 +175,20 @@ namespace 制作柱形图制作拆线图制作扇形图
         }
         #endregion
 
-        #region 画基本图  blat
+        #region 画基本图  gongyou
         //基本图 gGongyou
         public bool HuizhiBmGongyou()
         {
             try
             {
-                string temp = richTextBox1.Text;
                 // Each line becomes one entry. A trailing newline leaves an empty entry, which
                 // later fails conversion or prints a blank label.
-                string[] arr = temp.Split('\n');
-                strarrX = new ArrayList(arr);
+                strarrX = new ArrayList(richTextBox1.Text.Split('\n'));
                 //对Y坐标轴  字符转数组
-                string temp2 = richTextBox2.Text;
-                string[] arr2 = temp2.Split('\n');
-                strarrY = new ArrayList(arr2);
+                strarrY = new ArrayList(richTextBox2.Text.Split('\n'));
 
                 //对值 字符转数组
-                string temp3 = richTextBox3.Text;
-                string[] arr3 = temp3.Split('\n');
-                strarrZhi = new ArrayList(arr3);
+                strarrZhi = new ArrayList(richTextBox3.Text.Split('\n'));
                 
                 //获得图片格式
                 huoqugeshi();
